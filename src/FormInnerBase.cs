@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Selvetix.Finance.WinUI
@@ -12,6 +14,27 @@ namespace Selvetix.Finance.WinUI
             this.TopLevel = false;
             this.FormBorderStyle = FormBorderStyle.None;
             this.Dock = DockStyle.Fill;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            useParentColor(this.Controls);
+            base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Mono 把透明底色的工具栏画成黑色，改用所在面板的底色
+        /// </summary>
+        private static void useParentColor(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                if (c is ToolStrip && c.BackColor == Color.Transparent)
+                {
+                    c.BackColor = c.Parent.BackColor;
+                }
+                useParentColor(c.Controls);
+            }
         }
     }
 }

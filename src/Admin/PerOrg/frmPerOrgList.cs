@@ -16,7 +16,7 @@ namespace Selvetix.Finance.WinUI.Admin.PerOrg
 
         public frmPerOrgList()
         {
-            ToolStrip toolSTop = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Right, AutoSize = true };
+            ToolStrip toolSTop = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Right, AutoSize = false, Width = 300, LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow };
             this.addButton(toolSTop, PerOrgSys.emPerOrgType.person);
             this.addButton(toolSTop, PerOrgSys.emPerOrgType.bank);
             this.addButton(toolSTop, PerOrgSys.emPerOrgType.company);
