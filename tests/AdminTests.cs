@@ -30,7 +30,7 @@ namespace Selvetix.Finance.Tests
                 if (name != null) Ui.Get<TextBox>(f, "txtName").Text = name;
                 Ui.Get<TextBox>(f, "txtPwd").Text = pwd;
                 Ui.Get<Button>(f, "btnOK").PerformClick();
-                if (f.Visible && f is frmUserAdd) f.DialogResult = DialogResult.Cancel;
+                if (f.DialogResult == DialogResult.None && f is frmUserAdd) f.DialogResult = DialogResult.Cancel;
             };
         }
 
@@ -111,7 +111,7 @@ namespace Selvetix.Finance.Tests
                 Button add = Ui.Get<Button>(f, "btnAdd");
                 Assert.Equal(expectEnabled, add.Enabled);
                 if (expectEnabled) add.PerformClick();
-                if (f.Visible) f.DialogResult = DialogResult.Cancel;
+                if (f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel;
             };
         }
 

@@ -99,6 +99,14 @@ namespace Selvetix.Finance.DataAccess
             }
         }
 
+        internal static int execute(SqliteConnection conn, string sql, params object[] args)
+        {
+            using (SqliteCommand cmd = command(conn, sql, args))
+            {
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
         internal static object scalar(string sql, params object[] args)
         {
             using (SqliteConnection conn = open())

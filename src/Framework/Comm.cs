@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Selvetix.Finance.BusinessFacade;
 
@@ -91,6 +92,38 @@ namespace Selvetix.Finance.WinUI.Framework
                 default:
                     return "停用机构";
             }
+        }
+
+        /// <summary>
+        /// 按日期标签取时段 [开始, 结束]，都是整天：1D（及其它）当天，oD 前一天，nW 本周，oW 上周，nM 本月，
+        /// oM 上月，nG 本季度，nY 本年；1W、1M、3M、6M、1Y 为截至当天的一周、一月、三月、半年、一年；
+        /// all 所有日期；6nM 截至当月的六个自然月
+        /// </summary>
+        internal static DateTime[] getDateStart_End(string tag, DateTime day)
+        {
+            day = day.Date;
+            DateTime week = day.AddDays(-(((int)day.DayOfWeek + 6) % 7));
+            DateTime month = new DateTime(day.Year, day.Month, 1);
+            DateTime start, end = day;
+            switch (tag)
+            {
+                case "oD": start = end = day.AddDays(-1); break;
+                case "nW": start = week; end = week.AddDays(6); break;
+                case "oW": start = week.AddDays(-7); end = week.AddDays(-1); break;
+                case "nM": start = month; end = month.AddMonths(1).AddDays(-1); break;
+                case "oM": start = month.AddMonths(-1); end = month.AddDays(-1); break;
+                case "nG": start = month.AddMonths(-((day.Month - 1) % 3)); end = start.AddMonths(3).AddDays(-1); break;
+                case "nY": start = new DateTime(day.Year, 1, 1); end = start.AddYears(1).AddDays(-1); break;
+                case "1W": start = day.AddDays(-6); break;
+                case "1M": start = day.AddMonths(-1).AddDays(1); break;
+                case "3M": start = day.AddMonths(-3).AddDays(1); break;
+                case "6M": start = day.AddMonths(-6).AddDays(1); break;
+                case "1Y": start = day.AddYears(-1).AddDays(1); break;
+                case "6nM": start = month.AddMonths(-5); end = month.AddMonths(1).AddDays(-1); break;
+                case "all": start = new DateTime(1900, 1, 1); end = new DateTime(9999, 12, 31); break;
+                default: start = day; break;
+            }
+            return new DateTime[] { start, end.AddDays(1).AddSeconds(-1) };
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Selvetix.Finance.WinUI.Admin.PerOrg;
 using Selvetix.Finance.WinUI.Admin.User;
 using Selvetix.Finance.WinUI.Framework;
+using Selvetix.Finance.WinUI.Stat;
 
 namespace Selvetix.Finance.WinUI.MasterPage
 {
@@ -27,6 +28,10 @@ namespace Selvetix.Finance.WinUI.MasterPage
             ToolStripMenuItem admin = new ToolStripMenuItem("系统管理");
             this.addItem(admin, "用户管理", () => new frmUserAdmin());
             this.addItem(admin, "人员/银行/机构", () => new frmPerOrgList());
+            ToolStripMenuItem stat = new ToolStripMenuItem("统计报表");
+            this.addItem(stat, "收支明细表", () => new frmInOutList());
+            this.addItem(stat, "资金流动明细表", () => new frmMoneyInOut());
+            this.menu.Items.Add(stat);
             this.menu.Items.Add(admin);
 
             this.Controls.Add(this.panContent);

@@ -180,7 +180,7 @@ namespace Selvetix.Finance.WinUI.Stat {
             // file. The page is then opened with the system's default handler for .htm.
             string file = Application.StartupPath + "\\temp\\收支明细表" + DateTime.Now.ToString("yyyyMMdd") + ".htm";
             File.WriteAllText(file, getHtml(), Encoding.UTF8);
-            System.Diagnostics.Process.Start(file);
+            System.Diagnostics.Process.Start("xdg-open", file.Replace('\\', '/'));
         }
         /// <summary>
         /// 导出EXCEL

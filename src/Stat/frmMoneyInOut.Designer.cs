@@ -38,7 +38,7 @@ namespace Selvetix.Finance.WinUI.Stat
             System.Windows.Forms.ToolStripMenuItem wordToolStripMenuItem;
             System.Windows.Forms.ToolStripMenuItem htmlToolStripMenuItem;
             System.Windows.Forms.ToolStripButton toolStripButton1;
-            System.Windows.Forms.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMoneyInOut));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMoneyInOut));
             System.Windows.Forms.ToolStripMenuItem 收入ToolStripMenuItem;
             System.Windows.Forms.ToolStripMenuItem 支出ToolStripMenuItem;
             System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;

@@ -190,7 +190,7 @@ namespace Selvetix.Finance.WinUI.Stat
             File.WriteAllText(fileName, getHtml(), System.Text.Encoding.UTF8);
             // Opens the page with the shell's default handler for .htm files, where the user
             // prints it.
-            Process.Start(fileName);
+            Process.Start("xdg-open", fileName.Replace('\\', '/'));
 
         }
 
@@ -366,7 +366,7 @@ namespace Selvetix.Finance.WinUI.Stat
             }
 
             string result = null;
-            if (TallySys.delRecord(dvRec, ref result))
+            if (TallySys.delRecord(dvRec, out result))
             {
                 // The log text is read from the grid row before editCallBack rebuilds the grid and
                 // removes that row.
