@@ -18,22 +18,34 @@ namespace Selvetix.Finance.WinUI
 
         protected override void OnLoad(EventArgs e)
         {
-            useParentColor(this.Controls);
+            fitMono(this.Controls);
             base.OnLoad(e);
         }
 
         /// <summary>
-        /// Mono 把透明底色的工具栏画成黑色，改用所在面板的底色
+        /// Mono 把透明底色的系统风格工具栏画成黑色，改用最近的不透明上级的底色和管理器风格；表格行高不足以容下
+        /// 中文字体的一行时，Mono 不画单元格文字，行高至少为字高加 8
         /// </summary>
-        private static void useParentColor(Control.ControlCollection controls)
+        private static void fitMono(Control.ControlCollection controls)
         {
             foreach (Control c in controls)
             {
                 if (c is ToolStrip && c.BackColor == Color.Transparent)
                 {
-                    c.BackColor = c.Parent.BackColor;
+                    Control p = c.Parent;
+                    while (p.BackColor == Color.Transparent)
+                    {
+                        p = p.Parent;
+                    }
+                    c.BackColor = p.BackColor;
+                    ((ToolStrip)c).RenderMode = ToolStripRenderMode.ManagerRenderMode;
                 }
-                useParentColor(c.Controls);
+                DataGridView grid = c as DataGridView;
+                if (grid != null)
+                {
+                    grid.RowTemplate.Height = Math.Max(grid.RowTemplate.Height, (grid.DefaultCellStyle.Font ?? grid.Font).Height + 8);
+                }
+                fitMono(c.Controls);
             }
         }
     }
