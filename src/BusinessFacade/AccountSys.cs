@@ -38,6 +38,24 @@ namespace Selvetix.Finance.BusinessFacade
         }
 
         /// <summary>
+        /// 账户状态
+        /// </summary>
+        internal enum accFlag
+        {
+            正常 = 0,
+            已注销_全部 = 1
+        }
+
+        /// <summary>
+        /// 已注销账户的年份（accYear，取开户日期的年份），不含 t 类型的账户
+        /// </summary>
+        internal static DataView getLogoutAcc(accType t)
+        {
+            return SqliteHelper.getDataView("SELECT DISTINCT strftime('%Y', beginDate) AS accYear FROM Account WHERE accFlag = @p0 AND accType <> @p1 ORDER BY accYear",
+                (int)accFlag.已注销_全部, (int)t);
+        }
+
+        /// <summary>
         /// 全部账户，键为 accId
         /// </summary>
         internal static Dictionary<string, AccountSimple> AccSimple

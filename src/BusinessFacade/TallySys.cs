@@ -80,6 +80,34 @@ namespace Selvetix.Finance.BusinessFacade
         }
 
         /// <summary>
+        /// 一个账户的记录，含转账；direction 为 "in" 流入、"out" 流出或 "all"
+        /// </summary>
+        internal static DataView getRecByAccDate(string accId, DateTime start, DateTime end, string direction)
+        {
+            List<object> args = new List<object>();
+            string s = dateFilter(args, start, end, "all", "all", true) + " AND r.accId = @p" + args.Count;
+            args.Add(accId);
+            if (direction != "all")
+            {
+                s += direction == "in" ? " AND r.recIn IS NOT NULL" : " AND r.recOut IS NOT NULL";
+            }
+            return query(s, args);
+        }
+
+        /// <summary>
+        /// 一个账户一个类别的记录；isLevOne 时含其二级类别的记录
+        /// </summary>
+        internal static DataView getRecByAccCateDate(string accId, string cateId, bool isLevOne, DateTime start, DateTime end)
+        {
+            List<object> args = new List<object>();
+            string s = dateFilter(args, start, end, "all", "all", true) + " AND r.accId = @p" + args.Count + " AND (r.cateId = @p" + (args.Count + 1)
+                + (isLevOne ? " OR c.parentID = @p" + (args.Count + 1) : "") + ")";
+            args.Add(accId);
+            args.Add(cateId);
+            return query(s, args);
+        }
+
+        /// <summary>
         /// 一条记录及其转账对应记录
         /// </summary>
         internal static DataView getRecAboutByID(string recId)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using Mono.Data.Sqlite;
 using Selvetix.Finance.WinUI.Framework;
 
@@ -69,20 +70,28 @@ namespace Selvetix.Finance.DataAccess
             using (SqliteCommand cmd = command(conn, sql, args))
             using (SqliteDataReader reader = cmd.ExecuteReader())
             {
-                for (int i = 0; i < reader.FieldCount; i++)
-                {
-                    string name = reader.GetName(i);
-                    Type t = moneyCols.Contains(name) ? typeof(decimal)
-                        : dateCols.Contains(name) ? typeof(DateTime) : reader.GetFieldType(i);
-                    dt.Columns.Add(name, t);
-                }
+                List<object[]> rows = new List<object[]>();
                 while (reader.Read())
                 {
                     object[] values = new object[reader.FieldCount];
+                    reader.GetValues(values);
+                    rows.Add(values);
+                }
+                // 表达式列（SUM、CASE 等）没有声明类型，按第一个非空值的类型
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    string name = reader.GetName(i);
+                    object first = rows.Select(r => r[i]).FirstOrDefault(v => !(v is DBNull));
+                    Type t = moneyCols.Contains(name) ? typeof(decimal)
+                        : dateCols.Contains(name) ? typeof(DateTime)
+                        : first != null ? first.GetType() : typeof(string);
+                    dt.Columns.Add(name, t);
+                }
+                foreach (object[] values in rows)
+                {
                     for (int i = 0; i < values.Length; i++)
                     {
-                        object v = reader.GetValue(i);
-                        values[i] = v is DBNull ? v : Convert.ChangeType(v, dt.Columns[i].DataType);
+                        values[i] = values[i] is DBNull ? values[i] : Convert.ChangeType(values[i], dt.Columns[i].DataType);
                     }
                     dt.Rows.Add(values);
                 }

@@ -31,6 +31,7 @@ namespace Selvetix.Finance.WinUI.MasterPage
             ToolStripMenuItem stat = new ToolStripMenuItem("统计报表");
             this.addItem(stat, "收支明细表", () => new frmInOutList());
             this.addItem(stat, "资金流动明细表", () => new frmMoneyInOut());
+            this.addItem(stat, "账户资金流动表", () => new frmAccInOutStat());
             this.menu.Items.Add(stat);
             this.menu.Items.Add(admin);
 

@@ -334,7 +334,7 @@ namespace Selvetix.Finance.WinUI.Stat
             // the default handler. A same-named file from the same day is overwritten.
             String f = Application.StartupPath + "\\temp\\账户资金流动表" + DateTime.Now.ToString("yyyyMMdd") + ".htm";
             System.IO.File.WriteAllText(f, getHtml(), System.Text.Encoding.UTF8);
-            System.Diagnostics.Process.Start(f);
+            System.Diagnostics.Process.Start("xdg-open", f.Replace('\\', '/'));
         }
 
         private void excelToolStripMenuItem_Click(object sender, EventArgs e)
@@ -712,7 +712,7 @@ namespace Selvetix.Finance.WinUI.Stat
             // opens it.
             String f = Application.StartupPath + @"\temp\" + _accName + "账户资金流动表分类统计" + DateTime.Now.ToString("yyyyMMdd") + ".htm";
             System.IO.File.WriteAllText(f, getStatHtml(), System.Text.Encoding.UTF8);
-            System.Diagnostics.Process.Start(f);
+            System.Diagnostics.Process.Start("xdg-open", f.Replace('\\', '/'));
         }
 
         /// <summary>

@@ -1,0 +1,35 @@
+using System;
+using System.Data;
+using Selvetix.Finance.DataAccess;
+
+namespace Selvetix.Finance.BusinessFacade
+{
+    /// <summary>
+    /// 统计查询。cateId1 为记录类别的一级类别（一级类别即其本身）；inSum、outSum 在没有发生额时为 NULL
+    /// </summary>
+    internal static class StatSys
+    {
+        private const string cateId1 = "CASE WHEN c.cateLevel = 1 THEN c.cateId ELSE c.parentID END";
+
+        /// <summary>
+        /// 各账户时段内的流入、流出和当前余额
+        /// </summary>
+        internal static DataView getAccStat(DateTime start, DateTime end)
+        {
+            return SqliteHelper.getDataView("SELECT a.accId, a.accName, a.accType, a.accFlag, a.beginDate, a.ownerID, m.moneyName, "
+                + "(SELECT SUM(r.recIn) FROM Record r WHERE r.accId = a.accId AND r.occuDate BETWEEN @p0 AND @p1) AS inSum, "
+                + "(SELECT SUM(r.recOut) FROM Record r WHERE r.accId = a.accId AND r.occuDate BETWEEN @p0 AND @p1) AS outSum, a.balance "
+                + "FROM Account a JOIN MoneyType m ON m.moneyId = a.moneyId ORDER BY a.accId", start, end);
+        }
+
+        /// <summary>
+        /// 一个账户时段内按类别汇总的流入、流出
+        /// </summary>
+        internal static DataView getAccInOutStat(string accId, DateTime start, DateTime end)
+        {
+            return SqliteHelper.getDataView("SELECT r.cateId, " + cateId1 + " AS cateId1, SUM(r.recIn) AS inSum, SUM(r.recOut) AS outSum "
+                + "FROM Record r JOIN CateInOut c ON c.cateId = r.cateId WHERE r.accId = @p0 AND r.occuDate BETWEEN @p1 AND @p2 GROUP BY r.cateId",
+                accId, start, end);
+        }
+    }
+}
