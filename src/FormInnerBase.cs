@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Selvetix.Finance.WinUI
@@ -23,22 +22,17 @@ namespace Selvetix.Finance.WinUI
         }
 
         /// <summary>
-        /// Mono 把透明底色的系统风格工具栏画成黑色，改用最近的不透明上级的底色和管理器风格；表格行高不足以容下
+        /// Mono 把透明底色的系统风格工具栏画成黑色，改用管理器风格；表格行高不足以容下
         /// 中文字体的一行时，Mono 不画单元格文字，行高至少为字高加 8
         /// </summary>
         private static void fitMono(Control.ControlCollection controls)
         {
             foreach (Control c in controls)
             {
-                if (c is ToolStrip && c.BackColor == Color.Transparent)
+                ToolStrip bar = c as ToolStrip;
+                if (bar != null && bar.RenderMode == ToolStripRenderMode.System)
                 {
-                    Control p = c.Parent;
-                    while (p.BackColor == Color.Transparent)
-                    {
-                        p = p.Parent;
-                    }
-                    c.BackColor = p.BackColor;
-                    ((ToolStrip)c).RenderMode = ToolStripRenderMode.ManagerRenderMode;
+                    bar.RenderMode = ToolStripRenderMode.ManagerRenderMode;
                 }
                 DataGridView grid = c as DataGridView;
                 if (grid != null)
