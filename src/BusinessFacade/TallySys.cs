@@ -28,7 +28,7 @@ namespace Selvetix.Finance.BusinessFacade
         /// <summary>
         /// 时段、人员（"all" 全部，"" 非特定人）、记录类型（"all" 全部）、是否含债务账户的条件
         /// </summary>
-        private static string dateFilter(List<object> args, DateTime start, DateTime end, string perId, string recType, bool incDebt)
+        internal static string dateFilter(List<object> args, DateTime start, DateTime end, string perId, string recType, bool incDebt)
         {
             args.Add(start);
             args.Add(end);
@@ -50,7 +50,7 @@ namespace Selvetix.Finance.BusinessFacade
             return s;
         }
 
-        private static string noTransfer
+        internal static string noTransfer
         {
             get { return " AND r.cateId <> " + (int)CateInOutSys.emCateIDSys.驰来悬账_201; }
         }
@@ -62,6 +62,28 @@ namespace Selvetix.Finance.BusinessFacade
         {
             List<object> args = new List<object>();
             return query(dateFilter(args, start, end, perId, recType, incDebt) + noTransfer, args);
+        }
+
+        /// <summary>
+        /// 一个人员（"all" 全部，"" 非特定人）的收入（isIn）或支出记录，不含转账
+        /// </summary>
+        internal static DataView getRecByPerDate(string perId, DateTime start, DateTime end, bool isIn, string recType, bool incDebt)
+        {
+            List<object> args = new List<object>();
+            return query(dateFilter(args, start, end, perId, recType, incDebt) + noTransfer
+                + (isIn ? " AND r.recIn IS NOT NULL" : " AND r.recOut IS NOT NULL"), args);
+        }
+
+        /// <summary>
+        /// 一个人员一个类别的记录，不含转账；isLevOne 时含其二级类别的记录
+        /// </summary>
+        internal static DataView getRecByCatePerDate(string cateId, string perId, bool isLevOne, DateTime start, DateTime end, string recType)
+        {
+            List<object> args = new List<object>();
+            string s = dateFilter(args, start, end, perId, recType, true) + noTransfer + " AND (r.cateId = @p" + args.Count
+                + (isLevOne ? " OR c.parentID = @p" + args.Count : "") + ")";
+            args.Add(cateId);
+            return query(s, args);
         }
 
         /// <summary>

@@ -32,6 +32,9 @@ namespace Selvetix.Finance.WinUI.MasterPage
             this.addItem(stat, "收支明细表", () => new frmInOutList());
             this.addItem(stat, "资金流动明细表", () => new frmMoneyInOut());
             this.addItem(stat, "账户资金流动表", () => new frmAccInOutStat());
+            this.addItem(stat, "月收支对比表", () => new frmInOutMonthComp());
+            this.addItem(stat, "年度收支统计表", () => new frmInOutYear());
+            this.addItem(stat, "人员收支统计", () => new frmPerInout());
             this.menu.Items.Add(stat);
             this.menu.Items.Add(admin);
 

@@ -695,7 +695,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 return;
             }
             string err = null;
-            if (BusinessFacade.TallySys.delRecord(dv, ref err))
+            if (BusinessFacade.TallySys.delRecord(dv, out err))
             {
                 // The log entry takes the date, category and remark from the grid row, which is
                 // read before the rebuild clears dgvM.
@@ -728,7 +728,7 @@ namespace Selvetix.Finance.WinUI.Stat
             // with the default program for .htm.
             string path = Application.StartupPath + "\\temp\\月收支对比表" + DateTime.Now.ToString("yyyyMMdd") + ".htm";
             File.WriteAllText(path, getHtml(), Encoding.UTF8);
-            System.Diagnostics.Process.Start(path);
+            System.Diagnostics.Process.Start("xdg-open", path.Replace('\\', '/'));
         }
 
         private void excelToolStripMenuItem_Click(object sender, EventArgs e)

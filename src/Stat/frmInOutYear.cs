@@ -598,7 +598,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 return;
             }
             string msg = null; //e错误信息
-            if (TallySys.delRecord(v, ref msg))
+            if (TallySys.delRecord(v, out msg))
             {
                 // The log text is read from the selected grid row before editCallBack reloads the
                 // statement.
@@ -659,7 +659,7 @@ namespace Selvetix.Finance.WinUI.Stat
             // directories. Process.Start opens the file in the default program for .htm.
             string file = Application.StartupPath + "\\temp\\年度收支统计表" + System.DateTime.Now.ToString("yyyyMMdd") + ".htm";
             File.WriteAllText(file, this.getHtml(), Encoding.UTF8);
-            Process.Start(file);
+            Process.Start("xdg-open", file.Replace('\\', '/'));
         }
         private void excelToolStripMenuItem_Click(object sender, EventArgs e)
         {

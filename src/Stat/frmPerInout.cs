@@ -757,7 +757,7 @@ namespace Selvetix.Finance.WinUI.Stat
             File.WriteAllText(path, getHtml(), Encoding.UTF8);
 
             // Opens the page in its default handler, where the user prints it.
-            Process.Start(path);
+            Process.Start("xdg-open", path.Replace('\\', '/'));
 
         }
 
