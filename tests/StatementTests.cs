@@ -1,0 +1,96 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AdvancedDataGridView;
+using Dundas.Charting.WinControl;
+using Selvetix.Finance.WinUI.MasterPage;
+using Selvetix.Finance.WinUI.Stat;
+using Xunit;
+
+namespace Selvetix.Finance.Tests
+{
+    public class StatementTests
+    {
+        /// <summary>The visible rows, cells joined by '|', hidden columns left out.</summary>
+        private static string[] Report(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible)
+                .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Where(c => c.OwningColumn.Visible)
+                    .Select(c => c.FormattedValue.ToString().Trim()))).ToArray();
+        }
+
+        private static string Row(DataGridView grid, string name)
+        {
+            return Report(grid).Single(r => r.StartsWith(name + "|"));
+        }
+
+        private static void ClickCell(object frm, DataGridView grid, string firstCell, int col)
+        {
+            int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString().Trim() == firstCell).Index;
+            Ui.Call(frm, "dgvUser_CellContentClick", grid, new DataGridViewCellEventArgs(col, row));
+        }
+
+        private static string Page(string name)
+        {
+            return File.ReadAllText(Path.Combine(Application.StartupPath, "temp", name + DateTime.Now.ToString("yyyyMMdd") + ".htm"));
+        }
+
+        /// <summary>Data.Seed and an expense of 50 two months back, with no person.</summary>
+        private static void Seed()
+        {
+            Data.Seed();
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "temp"));
+            Data.Rec(Data.Month.AddMonths(-2), 204, 1, "", null, 50m, 0, null, "水果");
+        }
+
+        [Fact]
+        public void MonthComparisonSumsStepsAndDrillsIntoRecords()
+        {
+            Seed();
+            Ui.Run(u =>
+            {
+                frmMain main = new frmMain();
+                main.Show();
+                frmInOutMonthComp frm = AdminTests.Open<frmInOutMonthComp>(main, "月收支对比表");
+                TreeGridView grid = Ui.Get<TreeGridView>(frm, "dgvUser");
+                Assert.Equal(new[] { "收入(合计)|0|0|0|0|1,000|8,000|9,000|1,500", "工资(合计)|||||1,000|8,000|9,000|1,500",
+                    "支出(合计)|0|0|0|50|0|120|170|28", "餐饮(合计)||||50||120|170|28", "收支差额(合计)|0|0|0|-50|1,000|7,880|8,830|1,472" }, Report(grid));
+                DataGridViewLinkCell negative = (DataGridViewLinkCell)grid.Rows.Cast<DataGridViewRow>().Last().Cells[4];
+                Assert.Equal(System.Drawing.Color.Red, negative.LinkColor);
+                Ui.Call(frm, "openLev");
+                Assert.Contains("- 早餐||||||20|20|3", Report(grid));
+
+                Ui.Call(frm, "tsbtnLeft_Click", null, EventArgs.Empty);
+                Assert.Equal("收入(合计)|0|0|0|0|0|1,000|1,000|167", Row(grid, "收入(合计)"));
+                Ui.Call(frm, "tsbtnRight_Click", null, EventArgs.Empty);
+                Ui.Get<CheckBox>(frm, "chkDebt").Checked = true;
+                Assert.Equal("支出(合计)|0|0|0|50|0|420|470|78", Row(grid, "支出(合计)"));
+                Ui.Get<CheckBox>(frm, "chkDebt").Checked = false;
+                RecordTests.Click(Ui.Get<ToolStripDropDownButton>(frm, "tsbtPer").DropDownItems, "非特定人");
+                Assert.Equal("支出(合计)|0|0|0|50|0|100|150|25", Row(grid, "支出(合计)"));
+                RecordTests.Click(Ui.Get<ToolStripDropDownButton>(frm, "tsbtPer").DropDownItems, "全部人员");
+
+                ClickCell(frm, grid, "餐饮(合计)", 6);
+                DataGridView list = Ui.Get<DataGridView>(frm, "dgvM");
+                Assert.Equal(new[] { "早餐", "聚餐", "借钱吃饭" }, RecordTests.Rows(list));
+                RecordTests.SelectRow(list, "聚餐");
+                Ui.Call(frm, "edit");
+                Assert.Equal("支出(合计)|0|0|0|50|0|130|180|30", Row(grid, "支出(合计)"));
+                ClickCell(frm, grid, "支出(合计)", 7);
+                Assert.Equal(new[] { "水果", "早餐", "聚餐" }, RecordTests.Rows(list));
+                RecordTests.SelectRow(list, "早餐");
+                Ui.Call(frm, "del");
+                Assert.Equal("支出(合计)|0|0|0|50|0|110|160|27", Row(grid, "支出(合计)"));
+
+                Ui.Get<RadioButton>(frm, "rbtnChart").Checked = true;
+                Assert.True(Ui.Get<Panel>(frm, "panChart").Visible);
+                Chart chart = Ui.Get<Chart>(frm, "chart1");
+                Assert.Equal(new[] { 0d, 0, 0, 0, 1000, 8000 }, chart.Series[0].Points.Select(p => p.YValues[0]));
+                Ui.Call(frm, "tsBtnPrint_Click", null, EventArgs.Empty);
+                main.Dispose();
+            }, RecordTests.EditAmount("110"), Ui.Ok);
+            Assert.Contains("餐饮(合计)", Page("月收支对比表"));
+        }
+    }
+}
