@@ -92,5 +92,77 @@ namespace Selvetix.Finance.Tests
             }, RecordTests.EditAmount("110"), Ui.Ok);
             Assert.Contains("餐饮(合计)", Page("月收支对比表"));
         }
+
+        [Fact]
+        public void YearStatementFollowsYearDebtAndCategoryPicker()
+        {
+            Seed();
+            Data.Rec(new DateTime(2020, 3, 5), 202, 2, "1", 5000m, null, 0, null, "三月工资");
+            Data.Rec(new DateTime(2020, 3, 6), 205, 1, "2", null, 30m, 0, null, "三月早餐");
+            Data.Rec(new DateTime(2020, 7, 1), 204, 1, "", null, 200m, 0, null, "七月聚餐");
+            Data.Rec(new DateTime(2020, 7, 2), 204, 3, "", null, 100m, 0, null, "七月借钱");
+            Ui.Run(u =>
+            {
+                frmMain main = new frmMain();
+                main.Show();
+                frmInOutYear frm = AdminTests.Open<frmInOutYear>(main, "年度收支统计表");
+                TreeGridView grid = Ui.Get<TreeGridView>(frm, "dgvUser");
+                Ui.Get<ToolStripComboBox>(frm, "tsbtnDate").SelectedItem = "2020年";
+                Assert.Equal(new[] { "收入(合计)|0|0|5,000|0|0|0|0|0|0|0|0|0|5,000|417", "工资(合计)|||5,000||||||||||5,000|417",
+                    "支出(合计)|0|0|30|0|0|0|200|0|0|0|0|0|230|19", "餐饮(合计)|||30||||200||||||230|19",
+                    "收支差额(合计)|0|0|4,970|0|0|0|-200|0|0|0|0|0|4,770|398" }, Report(grid));
+                Ui.Get<CheckBox>(frm, "chkDebt").Checked = true;
+                Assert.Equal("支出(合计)|0|0|30|0|0|0|300|0|0|0|0|0|330|28", Row(grid, "支出(合计)"));
+                Ui.Get<CheckBox>(frm, "chkDebt").Checked = false;
+
+                ComboBox cate = Ui.Get<ComboBox>(Ui.Get<Control>(frm, "cbxCate"), "cbxCate");
+                cate.SelectedItem = cate.Items.Cast<object>().First(i => i.ToString() == "　早餐");
+                Ui.Call(frm, "cbxCate_CateTextChanged", null, EventArgs.Empty);
+                Chart chart = Ui.Get<Chart>(frm, "chart1");
+                Assert.Equal(30d, chart.Series[1].Points.Sum(p => p.YValues[0]));
+
+                ClickCell(frm, grid, "工资(合计)", 3);
+                DataGridView list = Ui.Get<DataGridView>(frm, "dgvM");
+                Assert.Equal(new[] { "三月工资" }, RecordTests.Rows(list));
+                RecordTests.SelectRow(list, "三月工资");
+                Ui.Call(frm, "edit");
+                Assert.Equal("收入(合计)|0|0|6,000|0|0|0|0|0|0|0|0|0|6,000|500", Row(grid, "收入(合计)"));
+                Ui.Call(frm, "tsBtnPrint_Click", null, EventArgs.Empty);
+                main.Dispose();
+            }, RecordTests.EditAmount("6000"));
+            Assert.Contains("工资(合计)", Page("年度收支统计表"));
+        }
+
+        [Fact]
+        public void PersonStatementHasAColumnForNoPersonAndPiesToClick()
+        {
+            Seed();
+            Ui.Run(u =>
+            {
+                frmMain main = new frmMain();
+                main.Show();
+                frmPerInout frm = AdminTests.Open<frmPerInout>(main, "人员收支统计");
+                TreeGridView grid = Ui.Get<TreeGridView>(frm, "dgvUser");
+                Assert.Equal(new[] { "收入(合计)|8,000.00|0.00|0.00|8,000.00", "工资(合计)|8,000.00|||8,000.00", "支出(合计)|0.00|20.00|100.00|120.00",
+                    "餐饮(合计)||20.00|100.00|120.00", "收支差额|8,000.00|-20.00|-100.00|7,880.00" }, Report(grid));
+                Assert.Equal("非特定人", grid.Columns[3].HeaderText);
+
+                Chart pie = Ui.Get<Chart>(frm, "catOut");
+                pie.Size = new System.Drawing.Size(864, 218);
+                Ui.Call(frm, "catIn_MouseUp", pie, new MouseEventArgs(MouseButtons.Left, 1, 497, 108, 0));
+                DataGridView list = Ui.Get<DataGridView>(frm, "dgvM");
+                Assert.Equal(new[] { "聚餐" }, RecordTests.Rows(list));
+                Assert.Equal("true", pie.Series[0].Points[0]["Exploded"]);
+
+                ClickCell(frm, grid, "餐饮(合计)", 2);
+                Assert.Equal(new[] { "早餐" }, RecordTests.Rows(list));
+                RecordTests.SelectRow(list, "早餐");
+                Ui.Call(frm, "del");
+                Assert.Equal("支出(合计)|0.00|0.00|100.00|100.00", Row(grid, "支出(合计)"));
+                Ui.Call(frm, "tsBtnPrint_Click", null, EventArgs.Empty);
+                main.Dispose();
+            }, Ui.Ok);
+            Assert.Contains("非特定人", Page("人员收支统计表"));
+        }
     }
 }
