@@ -17,7 +17,7 @@ namespace Selvetix.Finance.Tests
                 .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Take(5).Select(c => c.FormattedValue.ToString().Trim()))).ToArray();
         }
 
-        private static void ClickCell(object frm, string handler, DataGridView grid, string firstCell, int col)
+        internal static void ClickCell(object frm, string handler, DataGridView grid, string firstCell, int col)
         {
             int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString().Trim() == firstCell).Index;
             Ui.Call(frm, handler, grid, new DataGridViewCellEventArgs(col, row));

@@ -27,8 +27,7 @@ namespace Selvetix.Finance.Tests
 
         private static void ClickCell(object frm, DataGridView grid, string firstCell, int col)
         {
-            int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString().Trim() == firstCell).Index;
-            Ui.Call(frm, "dgvUser_CellContentClick", grid, new DataGridViewCellEventArgs(col, row));
+            AccountStatTests.ClickCell(frm, "dgvUser_CellContentClick", grid, firstCell, col);
         }
 
         private static string Page(string name)

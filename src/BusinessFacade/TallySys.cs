@@ -175,14 +175,14 @@ namespace Selvetix.Finance.BusinessFacade
         internal static bool editRecord(string recId, DateTime occuDate, string cateId, decimal money, string perId, string recType, string remark, out string msg)
         {
             DataView dv = getRecAboutByID(recId);
+            if (dv.Count < 1)
+            {
+                msg = "记录已不存在";
+                return false;
+            }
             using (SqliteConnection conn = SqliteHelper.open())
             using (SqliteTransaction tran = conn.BeginTransaction())
             {
-                if (dv.Count < 1)
-                {
-                    msg = "记录已不存在";
-                    return false;
-                }
                 foreach (DataRowView v in dv)
                 {
                     bool isIn = v["recOut"] is DBNull;

@@ -58,15 +58,8 @@ namespace Selvetix.Finance.DataAccess
 
         internal static DataView getDataView(string sql, params object[] args)
         {
-            using (SqliteConnection conn = open())
-            {
-                return getDataView(conn, sql, args);
-            }
-        }
-
-        internal static DataView getDataView(SqliteConnection conn, string sql, params object[] args)
-        {
             DataTable dt = new DataTable();
+            using (SqliteConnection conn = open())
             using (SqliteCommand cmd = command(conn, sql, args))
             using (SqliteDataReader reader = cmd.ExecuteReader())
             {

@@ -72,11 +72,11 @@ namespace Selvetix.Finance.WinUI.Framework
         }
 
         /// <summary>
-        /// 输入文字处理：空值变为空串，单引号换成全角
+        /// 输入文字处理：空值变为空串（SQL 都用参数，文字不必转义）
         /// </summary>
         internal static string chkStr(string str)
         {
-            return str == null ? string.Empty : str.Replace("'", "’");
+            return str ?? string.Empty;
         }
 
         internal static string getPerOrgTypeStr(PerOrgSys.emPerOrgType t)
