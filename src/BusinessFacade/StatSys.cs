@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Selvetix.Finance.DataAccess;
+using Selvetix.Finance.WinUI.Framework;
 
 namespace Selvetix.Finance.BusinessFacade
 {
@@ -39,8 +40,8 @@ namespace Selvetix.Finance.BusinessFacade
         /// </summary>
         internal static DataView getInOutStatByYear(string perId, string year, string recType, bool incDebt)
         {
-            DateTime start = new DateTime(int.Parse(year), 1, 1);
-            return inOutStat(stDate + " AS stDate", perId, start, start.AddYears(1).AddSeconds(-1), recType, incDebt);
+            DateTime[] t = Comm.getDateStart_End("nY", new DateTime(int.Parse(year), 1, 1));
+            return inOutStat(stDate + " AS stDate", perId, t[0], t[1], recType, incDebt);
         }
 
         /// <summary>
@@ -57,9 +58,8 @@ namespace Selvetix.Finance.BusinessFacade
         internal static DataView getAccStat(DateTime start, DateTime end)
         {
             return SqliteHelper.getDataView("SELECT a.accId, a.accName, a.accType, a.accFlag, a.beginDate, a.ownerID, m.moneyName, "
-                + "(SELECT SUM(r.recIn) FROM Record r WHERE r.accId = a.accId AND r.occuDate BETWEEN @p0 AND @p1) AS inSum, "
-                + "(SELECT SUM(r.recOut) FROM Record r WHERE r.accId = a.accId AND r.occuDate BETWEEN @p0 AND @p1) AS outSum, a.balance "
-                + "FROM Account a JOIN MoneyType m ON m.moneyId = a.moneyId ORDER BY a.accId", start, end);
+                + "SUM(r.recIn) AS inSum, SUM(r.recOut) AS outSum, a.balance FROM Account a JOIN MoneyType m ON m.moneyId = a.moneyId "
+                + "LEFT JOIN Record r ON r.accId = a.accId AND r.occuDate BETWEEN @p0 AND @p1 GROUP BY a.accId ORDER BY a.accId", start, end);
         }
 
         /// <summary>

@@ -95,9 +95,8 @@ namespace Selvetix.Finance.DataAccess
         internal static int execute(string sql, params object[] args)
         {
             using (SqliteConnection conn = open())
-            using (SqliteCommand cmd = command(conn, sql, args))
             {
-                return cmd.ExecuteNonQuery();
+                return execute(conn, sql, args);
             }
         }
 
