@@ -23,7 +23,8 @@ namespace Selvetix.Finance.WinUI
 
         /// <summary>
         /// Mono 把透明底色的系统风格工具栏画成黑色，改用管理器风格；表格行高不足以容下
-        /// 中文字体的一行时，Mono 不画单元格文字，行高至少为字高加 8
+        /// 中文字体的一行时，Mono 不画单元格文字，行高至少为字高加 8。读 RowTemplate.Height 时 Mono 给模板建一个
+        /// 行样式，此后每行共用它（改一行的底色就改了全部），所以换上一个新的模板行
         /// </summary>
         private static void fitMono(Control.ControlCollection controls)
         {
@@ -37,7 +38,7 @@ namespace Selvetix.Finance.WinUI
                 DataGridView grid = c as DataGridView;
                 if (grid != null)
                 {
-                    grid.RowTemplate.Height = Math.Max(grid.RowTemplate.Height, (grid.DefaultCellStyle.Font ?? grid.Font).Height + 8);
+                    grid.RowTemplate = new DataGridViewRow { Height = Math.Max(grid.RowTemplate.Height, (grid.DefaultCellStyle.Font ?? grid.Font).Height + 8) };
                 }
                 fitMono(c.Controls);
             }

@@ -78,6 +78,12 @@ namespace Selvetix.Finance.Tests
                 Assert.Equal("钱包|人民币|||1,015.00", Report(grid)[1]);
                 ClickCell(frm, "dgvUser_CellContentClick", grid, "钱包", 2);
                 Assert.True(Ui.Get<SplitContainer>(frm, "sct").Panel2Collapsed);
+
+                Selvetix.Finance.DataAccess.SqliteHelper.execute("DELETE FROM Record");
+                Data.Rec(DateTime.Today.AddDays(-1), 205, 1, "1", null, 7m, 0, null, "馒头");
+                RecordTests.Click(Ui.Get<ContextMenuStrip>(frm, "cmenuDate").Items, "昨天");
+                Assert.Equal("昨天", Ui.Get<Label>(frm, "lblDate").Text);
+                Assert.Equal("钱包|人民币||7.00|1,015.00", Report(grid)[1]);
                 main.Dispose();
             }, Ui.Ok, Ui.Ok);
             string day = DateTime.Now.ToString("yyyyMMdd");

@@ -89,6 +89,12 @@ namespace Selvetix.Finance.Tests
 
                 Ui.Call(frm, "自定义日期ToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "早餐", "聚餐" }, Rows(grid));
+                SelectRow(grid, "聚餐");
+                Ui.Call(frm, "edit");
+                Assert.Equal(12.35m, grid.Rows[1].Cells[4].Value);
+                SelectRow(grid, "聚餐");
+                Ui.Call(frm, "edit");
+                Assert.Equal(1000m, Data.Balance(1));
                 main.Dispose();
             }, f =>
             {
@@ -99,7 +105,7 @@ namespace Selvetix.Finance.Tests
                 d[0].Value = Data.Month.AddDays(1);
                 d[1].Value = Data.Month.AddDays(2);
                 Ui.Get<Button>(f, "btnOK").PerformClick();
-            }, Ui.Ok);
+            }, Ui.Ok, EditAmount("12.345"), EditAmount("100"));
         }
 
         private static Action<Form> PickAccount(string name)
@@ -201,6 +207,7 @@ namespace Selvetix.Finance.Tests
         [InlineData("nY", "2026-01-01", "2026-12-31")]
         [InlineData("1Y", "2025-03-19", "2026-03-18")]
         [InlineData("6nM", "2025-10-01", "2026-03-31")]
+        [InlineData("all", "1900-01-01", "9999-12-30")]
         public void DateTagsCoverWholeDays(string tag, string start, string end)
         {
             DateTime[] t = Comm.getDateStart_End(tag, new DateTime(2026, 3, 18, 15, 30, 0));

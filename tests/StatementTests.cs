@@ -63,16 +63,21 @@ namespace Selvetix.Finance.Tests
                 Ui.Call(frm, "tsbtnLeft_Click", null, EventArgs.Empty);
                 Assert.Equal("收入(合计)|0|0|0|0|0|1,000|1,000|167", Row(grid, "收入(合计)"));
                 Ui.Call(frm, "tsbtnRight_Click", null, EventArgs.Empty);
+                Assert.Equal("展开", Ui.Get<LinkLabel>(frm, "lnkOpen").Text);
+                Ui.Call(frm, "openLev");
+                Assert.Contains("- 早餐||||||20|20|3", Report(grid));
                 Ui.Get<CheckBox>(frm, "chkDebt").Checked = true;
                 Assert.Equal("支出(合计)|0|0|0|50|0|420|470|78", Row(grid, "支出(合计)"));
+                DataGridView list = Ui.Get<DataGridView>(frm, "dgvM");
+                ClickCell(frm, grid, "餐饮(合计)", 6);
+                Assert.Equal(new[] { "早餐", "聚餐", "借钱吃饭" }, RecordTests.Rows(list));
                 Ui.Get<CheckBox>(frm, "chkDebt").Checked = false;
                 RecordTests.Click(Ui.Get<ToolStripDropDownButton>(frm, "tsbtPer").DropDownItems, "非特定人");
                 Assert.Equal("支出(合计)|0|0|0|50|0|100|150|25", Row(grid, "支出(合计)"));
                 RecordTests.Click(Ui.Get<ToolStripDropDownButton>(frm, "tsbtPer").DropDownItems, "全部人员");
 
                 ClickCell(frm, grid, "餐饮(合计)", 6);
-                DataGridView list = Ui.Get<DataGridView>(frm, "dgvM");
-                Assert.Equal(new[] { "早餐", "聚餐", "借钱吃饭" }, RecordTests.Rows(list));
+                Assert.Equal(new[] { "早餐", "聚餐" }, RecordTests.Rows(list));
                 RecordTests.SelectRow(list, "聚餐");
                 Ui.Call(frm, "edit");
                 Assert.Equal("支出(合计)|0|0|0|50|0|130|180|30", Row(grid, "支出(合计)"));

@@ -115,6 +115,7 @@ namespace Selvetix.Finance.WinUI.Account
                 this.txtMoney.Focus();
                 return;
             }
+            money = Math.Round(money, 2, MidpointRounding.AwayFromZero);
             string cateId = this.cbxCate.Enabled ? this.cbxCate.CateID : CateInOutSys.emCateIDSys.驰来悬账_201.ToString("D");
             if (cateId == "")
             {

@@ -77,10 +77,10 @@ namespace Selvetix.Finance.BusinessFacade
         /// <summary>
         /// 一个人员一个类别的记录，不含转账；isLevOne 时含其二级类别的记录
         /// </summary>
-        internal static DataView getRecByCatePerDate(string cateId, string perId, bool isLevOne, DateTime start, DateTime end, string recType)
+        internal static DataView getRecByCatePerDate(string cateId, string perId, bool isLevOne, DateTime start, DateTime end, string recType, bool incDebt)
         {
             List<object> args = new List<object>();
-            string s = dateFilter(args, start, end, perId, recType, true) + noTransfer + " AND (r.cateId = @p" + args.Count
+            string s = dateFilter(args, start, end, perId, recType, incDebt) + noTransfer + " AND (r.cateId = @p" + args.Count
                 + (isLevOne ? " OR c.parentID = @p" + args.Count : "") + ")";
             args.Add(cateId);
             return query(s, args);

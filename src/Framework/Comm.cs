@@ -120,7 +120,7 @@ namespace Selvetix.Finance.WinUI.Framework
                 case "6M": start = day.AddMonths(-6).AddDays(1); break;
                 case "1Y": start = day.AddYears(-1).AddDays(1); break;
                 case "6nM": start = month.AddMonths(-5); end = month.AddMonths(1).AddDays(-1); break;
-                case "all": start = new DateTime(1900, 1, 1); end = new DateTime(9999, 12, 31); break;
+                case "all": start = new DateTime(1900, 1, 1); end = DateTime.MaxValue.Date.AddDays(-1); break;
                 default: start = day; break;
             }
             return new DateTime[] { start, end.AddDays(1).AddSeconds(-1) };

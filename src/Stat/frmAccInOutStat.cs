@@ -1347,6 +1347,7 @@ namespace Selvetix.Finance.WinUI.Stat
             昨天ToolStripMenuItem.Size = new System.Drawing.Size(105, 22);
             昨天ToolStripMenuItem.Tag = "oD";
             昨天ToolStripMenuItem.Text = "昨天";
+            昨天ToolStripMenuItem.Click += new System.EventHandler(this.dateToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -1367,6 +1368,7 @@ namespace Selvetix.Finance.WinUI.Stat
             上周ToolStripMenuItem.Size = new System.Drawing.Size(105, 22);
             上周ToolStripMenuItem.Tag = "oW";
             上周ToolStripMenuItem.Text = "上周";
+            上周ToolStripMenuItem.Click += new System.EventHandler(this.dateToolStripMenuItem_Click);
             // 
             // 一周ToolStripMenuItem
             // 

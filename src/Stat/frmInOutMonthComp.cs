@@ -221,6 +221,7 @@ namespace Selvetix.Finance.WinUI.Stat
             chart1.Series[1].Points.Clear();
             dgvUser.SuspendLayout();
             dgvUser.Nodes.Clear();
+            setClose();
             // bindSum must run before bindInOrOut on each side so the total row sits above its
             // categories; the returned array feeds addBalance.
             object [] inObj= bindSum(dv, true);
@@ -550,7 +551,7 @@ namespace Selvetix.Finance.WinUI.Stat
             {
                 // This changes v1's filter; bindStat resets it before its next use.
                 v1.RowFilter = "cateId='" + id + "'";
-                dv = BusinessFacade.TallySys.getRecByCatePerDate(id, this.selectPerId, v1[0]["parentID"].ToString() == "0", dateArr[0], dateArr[1],this._recType);
+                dv = BusinessFacade.TallySys.getRecByCatePerDate(id, this.selectPerId, v1[0]["parentID"].ToString() == "0", dateArr[0], dateArr[1],this._recType,this.chkDebt.Checked);
             }
             Framework.Comm.initProbar(dv.Count);
             dgvM.SuspendLayout();

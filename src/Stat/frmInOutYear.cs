@@ -152,6 +152,7 @@ namespace Selvetix.Finance.WinUI.Stat
             chart1.Series[1].Points.Clear();
             dgvUser.SuspendLayout();
             dgvUser.Nodes.Clear();
+            setClose();
             // The returned row arrays are kept so addBalance can subtract month by month without
             // reading the grid back.
             object[] inObj = bindSum(v, true);
@@ -498,7 +499,7 @@ namespace Selvetix.Finance.WinUI.Stat
             else
             {
                 v1.RowFilter = "cateId='" + id + "'";
-                v = TallySys.getRecByCatePerDate(id, this.selectPerId, v1[0]["parentID"].ToString() == "0", _date[0], _date[1], this._recType);
+                v = TallySys.getRecByCatePerDate(id, this.selectPerId, v1[0]["parentID"].ToString() == "0", _date[0], _date[1], this._recType, chkDebt.Checked);
             }
             Framework.Comm.initProbar(v.Count);
             dgvM.SuspendLayout();

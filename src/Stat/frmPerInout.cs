@@ -151,6 +151,7 @@ namespace Selvetix.Finance.WinUI.Stat
             catOut.Series[0].Points.Clear();
             dgvUser.SuspendLayout();
             dgvUser.Nodes.Clear();
+            setClose();
 
             // The income total row goes in before its categories, and its array is kept for the
             // balance row.
@@ -575,8 +576,7 @@ namespace Selvetix.Finance.WinUI.Stat
 
             DataView v;
 
-            // Total rows list one side's records for the person, and only this query receives the
-            // debt checkbox.
+            // Total rows list one side's records for the person.
             if (cateId == "in" || cateId == "out")
             {
                 v = TallySys.getRecByPerDate(perId, selectDate[0], selectDate[1], cateId == "in",_recType,chkIncDebt.Checked);
@@ -586,7 +586,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 // This overwrites v1's filter, which bindStat resets before its next pass.
                 // parentID "0" tells the query whether cateId is first-level.
                 v1.RowFilter = "cateId='" + cateId + "'";
-                v = TallySys.getRecByCatePerDate(cateId, perId, v1[0]["parentID"].ToString() == "0", selectDate[0], selectDate[1],_recType);
+                v = TallySys.getRecByCatePerDate(cateId, perId, v1[0]["parentID"].ToString() == "0", selectDate[0], selectDate[1],_recType,chkIncDebt.Checked);
             }
 
 

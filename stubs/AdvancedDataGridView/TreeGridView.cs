@@ -1,8 +1,9 @@
 /*
  * Stand-in for the AdvancedDataGridView tree grid, which no package registry serves: a small
  * working replacement with only the members the report screens use. Nodes are rows of the grid; a
- * child's row follows its parent's and shows only while every ancestor is expanded (nodes start
- * collapsed); the first column is indented by level.
+ * child's row follows its parent's and is in the grid only while every ancestor is expanded (nodes
+ * start collapsed), so a collapsed node's children are not among the grid's rows; the first column
+ * is indented by level.
  */
 using System;
 using System.Collections;
@@ -34,19 +35,21 @@ namespace AdvancedDataGridView
         public Image DefaultNodeImage { get; set; }
     }
 
-    /// <summary>One node, shown as one row of the grid.</summary>
+    /// <summary>One node, shown as one row of the grid while every ancestor is expanded.</summary>
     public class TreeGridNode
     {
-        private readonly DataGridViewRow row;
+        private readonly TreeGridView grid;
+        private readonly DataGridViewRow row = new DataGridViewRow();
         private bool expanded;
 
-        internal TreeGridNode(TreeGridView grid, TreeGridNode parent, DataGridViewRow row)
+        internal TreeGridNode(TreeGridView grid, TreeGridNode parent, object[] values)
         {
+            this.grid = grid;
             this.Parent = parent;
-            this.row = row;
             this.Level = parent == null ? 1 : parent.Level + 1;
             this.Nodes = new TreeGridNodeCollection(grid, this);
-            row.Cells[0].Style.Padding = new Padding((this.Level - 1) * 12, 0, 0, 0);
+            this.row.CreateCells(grid, values);
+            this.row.Cells[0].Style.Padding = new Padding((this.Level - 1) * 12, 0, 0, 0);
         }
 
         internal TreeGridNode Parent { get; private set; }
@@ -56,46 +59,55 @@ namespace AdvancedDataGridView
         /// <summary>1 for a top-level node.</summary>
         public int Level { get; private set; }
 
-        /// <summary>The node's row index in the grid.</summary>
+        /// <summary>The node's row index in the grid; -1 while a collapsed ancestor keeps it out.</summary>
         public int Index
         {
-            get { return this.row.Index; }
+            get { return this.row.DataGridView == null ? -1 : this.row.Index; }
         }
 
         /// <summary>The row's height; at least the grid font's line with room to draw it.</summary>
         public int Height
         {
             get { return this.row.Height; }
-            set { this.row.Height = Math.Max(value, this.row.DataGridView.Font.Height + 8); }
+            set { this.row.Height = Math.Max(value, this.grid.Font.Height + 8); }
         }
 
-        internal bool Shown
+        /// <summary>Whether the node's children are rows of the grid.</summary>
+        internal bool ChildrenShown
         {
-            get { return this.Parent == null || (this.Parent.expanded && this.Parent.Shown); }
+            get { return this.expanded && this.Index >= 0; }
         }
 
-        /// <summary>The last row of this node and its descendants.</summary>
+        /// <summary>The last row of this node and its shown descendants.</summary>
         internal int LastRowIndex
         {
-            get { return this.Nodes.Count == 0 ? this.Index : this.Nodes[this.Nodes.Count - 1].LastRowIndex; }
+            get { return this.ChildrenShown && this.Nodes.Count > 0 ? this.Nodes[this.Nodes.Count - 1].LastRowIndex : this.Index; }
         }
 
         public void Expand()
         {
+            if (this.expanded) return;
             this.expanded = true;
-            this.Nodes.ShowRows();
+            if (this.Index >= 0) this.Nodes.InsertRows(this.Index + 1);
         }
 
         public void Collapse()
         {
             this.expanded = false;
-            this.Nodes.ShowRows();
+            this.Nodes.RemoveRows();
         }
 
-        internal void ShowRow()
+        /// <summary>Puts the node's row at index, then its children's while it is expanded; returns the index after them.</summary>
+        internal int InsertRows(int index)
         {
-            this.row.Visible = this.Shown;
-            this.Nodes.ShowRows();
+            this.grid.Rows.Insert(index, this.row);
+            return this.expanded ? this.Nodes.InsertRows(index + 1) : index + 1;
+        }
+
+        internal void RemoveRows()
+        {
+            if (this.Index >= 0) this.grid.Rows.Remove(this.row);
+            this.Nodes.RemoveRows();
         }
     }
 
@@ -122,22 +134,19 @@ namespace AdvancedDataGridView
             get { return this.nodes[index]; }
         }
 
-        /// <summary>Adds a node with these cell values after the last row of its parent's subtree.</summary>
+        /// <summary>Adds a node with these cell values; its row follows the last row of its parent's subtree while the parent is expanded.</summary>
         public TreeGridNode Add(params object[] values)
         {
-            int index;
+            TreeGridNode node = new TreeGridNode(this.grid, this.owner, values);
             if (this.owner == null)
             {
-                index = this.grid.Rows.Add(values);
+                node.InsertRows(this.grid.Rows.Count);
             }
-            else
+            else if (this.owner.ChildrenShown)
             {
-                index = this.owner.LastRowIndex + 1;
-                this.grid.Rows.Insert(index, values);
+                node.InsertRows(this.owner.LastRowIndex + 1);
             }
-            TreeGridNode node = new TreeGridNode(this.grid, this.owner, this.grid.Rows[index]);
             this.nodes.Add(node);
-            node.ShowRow();
             return node;
         }
 
@@ -151,11 +160,20 @@ namespace AdvancedDataGridView
             }
         }
 
-        internal void ShowRows()
+        internal int InsertRows(int index)
         {
             foreach (TreeGridNode node in this.nodes)
             {
-                node.ShowRow();
+                index = node.InsertRows(index);
+            }
+            return index;
+        }
+
+        internal void RemoveRows()
+        {
+            foreach (TreeGridNode node in this.nodes)
+            {
+                node.RemoveRows();
             }
         }
 

@@ -1,8 +1,9 @@
 /*
  * Stand-in for the Dundas chart control (Dundas.Charting.WinControl), a commercial renderer that no
  * package registry serves. It keeps only the members the report screens use: the chart keeps its
- * series and their points and draws them plainly (side-by-side columns, or the first series as a
- * pie when its ChartType is "Pie"); HitTest reports the point drawn under the mouse. Areas,
+ * series and their points, repaints when points are added or cleared, and draws them plainly
+ * (side-by-side columns, or the first series as a pie when its ChartType is "Pie"); HitTest
+ * reports the point drawn under the mouse. Areas,
  * legends, titles, palettes and the toolbar and context-menu commands are kept and do nothing.
  */
 using System;
@@ -39,7 +40,7 @@ namespace Dundas.Charting.WinControl
             this.ChartAreas = new List<ChartArea>();
             this.Legends = new List<Legend>();
             this.Titles = new List<Title>();
-            this.Series = new SeriesCollection();
+            this.Series = new SeriesCollection(this);
             this.UI = new ChartUI();
             this.BorderSkin = new BorderSkin();
             this.BackColor = Color.White;
@@ -291,6 +292,20 @@ namespace Dundas.Charting.WinControl
 
     public class SeriesCollection : List<Series>
     {
+        private readonly Chart chart;
+
+        internal SeriesCollection(Chart chart)
+        {
+            this.chart = chart;
+        }
+
+        /// <summary>Adds a series whose point changes repaint the chart.</summary>
+        public new void Add(Series series)
+        {
+            series.Points.Chart = this.chart;
+            base.Add(series);
+            this.chart.Invalidate();
+        }
     }
 
     public class Series
@@ -324,6 +339,9 @@ namespace Dundas.Charting.WinControl
 
     public class DataPointCollection : List<DataPoint>
     {
+        /// <summary>The chart repainted when points are added or cleared.</summary>
+        internal Chart Chart;
+
         /// <summary>Adds a point; a text X becomes its axis label. Returns the point's index.</summary>
         public int AddXY(object x, params object[] y)
         {
@@ -332,7 +350,19 @@ namespace Dundas.Charting.WinControl
                 AxisLabel = x is string ? (string)x : "",
                 YValues = y.Select(v => Convert.ToDouble(v)).ToArray()
             });
+            this.repaint();
             return this.Count - 1;
+        }
+
+        public new void Clear()
+        {
+            base.Clear();
+            this.repaint();
+        }
+
+        private void repaint()
+        {
+            if (this.Chart != null) this.Chart.Invalidate();
         }
     }
 
