@@ -53,6 +53,10 @@ namespace Selvetix.Finance.Tests
                 TreeGridView tree = Ui.Get<TreeGridView>(frm, "tgvMx");
                 Assert.Equal(new[] { "流入(合计)|500.00||in|all", "驰来悬账(合计)|500.00|100%|201|in", "流出(合计)|135.00||out|all",
                     "餐饮(合计)|135.00|100%|204|out", "差额(合计)|365.00||all|all" }, Report(tree));
+                Assert.Equal(System.Drawing.Color.Cornsilk, tree.Rows[0].DefaultCellStyle.BackColor);
+                Assert.NotEqual(System.Drawing.Color.Cornsilk, tree.Rows[1].DefaultCellStyle.BackColor);
+                Ui.Call(frm, "tsmiStatPrint_Click", null, EventArgs.Empty);
+                Assert.DoesNotContain("早餐", File.ReadAllText(Path.Combine(Application.StartupPath, "temp", "钱包账户资金流动表分类统计" + DateTime.Now.ToString("yyyyMMdd") + ".htm")));
                 Ui.Call(frm, "openLev");
                 Assert.Contains("- 早餐|35.00|26%|205|out", Report(tree));
 

@@ -39,7 +39,7 @@ namespace AdvancedDataGridView
     public class TreeGridNode
     {
         private readonly TreeGridView grid;
-        private readonly DataGridViewRow row = new DataGridViewRow();
+        private readonly DataGridViewRow row;
         private bool expanded;
 
         internal TreeGridNode(TreeGridView grid, TreeGridNode parent, object[] values)
@@ -48,6 +48,7 @@ namespace AdvancedDataGridView
             this.Parent = parent;
             this.Level = parent == null ? 1 : parent.Level + 1;
             this.Nodes = new TreeGridNodeCollection(grid, this);
+            this.row = (DataGridViewRow)grid.RowTemplate.Clone();
             this.row.CreateCells(grid, values);
             this.row.Cells[0].Style.Padding = new Padding((this.Level - 1) * 12, 0, 0, 0);
         }
