@@ -3,8 +3,8 @@
  * package registry serves. It keeps only the members the report screens use: the chart keeps its
  * series and their points, repaints when points are added or cleared, and draws them plainly
  * (side-by-side columns, or the first series as a pie when its ChartType is "Pie"); HitTest
- * reports the point drawn under the mouse. Areas,
- * legends, titles, palettes and the toolbar and context-menu commands are kept and do nothing.
+ * reports the point drawn under the mouse. Areas, legends, titles, palettes and the toolbar and
+ * context-menu commands are kept and do nothing.
  */
 using System;
 using System.Collections.Generic;
