@@ -95,6 +95,7 @@ namespace Selvetix.Finance.Tests
                 Select(Ui.Get<ListView>(frm, "lvUser"), "amy");
                 Ui.Call(frm, "tbtnDel_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "admin", "bob" }, ListedUsers(frm));
+                Ui.MessageHides(Ui.Get<Label>(frm, "lblMsg"), "删除用户成功.");
                 main.Dispose();
             }, Fill("amy", "a"), Fill("bob", "b"), Fill("  ", "x"), Ui.Ok, Fill("amy", "c"), Ui.Ok, Fill(null, "new"),
                Ui.Ok, Ui.Ok);
@@ -140,11 +141,15 @@ namespace Selvetix.Finance.Tests
                 Select(lv, "bob");
                 bar.Items.Cast<ToolStripItem>().First(i => i.Text == "修改").PerformClick();
                 Assert.Equal("bobby", lv.SelectedItems[0].Text);
+
+                SqliteHelper.execute("DELETE FROM PerOrg WHERE PerOrgName = '工行'");
+                Select(lv, "工行");
+                bar.Items.Cast<ToolStripItem>().First(i => i.Text == "修改").PerformClick();
                 main.Dispose();
             }, AddPerOrg("bob"), Ui.Ok, AddPerOrg("工行"), Ui.Ok, AddPerOrg("单位"), Ui.Ok,
                AddPerOrg("bob"), Ui.Ok, AddPerOrg("  ", false),
-               AddPerOrg("bobby"));
-            Assert.Equal(new[] { "添加成功！", "添加成功！", "添加成功！", "已有此名称人员或单位，请改名！" }, ui.Messages);
+               AddPerOrg("bobby"), Ui.Ok);
+            Assert.Equal(new[] { "添加成功！", "添加成功！", "添加成功！", "已有此名称人员或单位，请改名！", "未能提取资料" }, ui.Messages);
             Assert.Equal("admin,&bobby,b", Config.Users);
             Assert.Equal("bobby", Config.UserName);
             Assert.Equal(4, LogRows());

@@ -95,6 +95,11 @@ namespace Selvetix.Finance.Tests
                 SelectRow(grid, "聚餐");
                 Ui.Call(frm, "edit");
                 Assert.Equal(1000m, Data.Balance(1));
+                Ui.Get<FolderBrowserDialog>(frm, "fbdOut").SelectedPath = "/sys";
+                Ui.Call(frm, "excelToolStripMenuItem_Click", null, EventArgs.Empty);
+                Label msg = Ui.Get<Label>(frm, "lblMsg");
+                Assert.StartsWith("导出失败", msg.Text);
+                Ui.MessageHides(msg, msg.Text);
                 main.Dispose();
             }, f =>
             {
@@ -105,7 +110,7 @@ namespace Selvetix.Finance.Tests
                 d[0].Value = Data.Month.AddDays(1);
                 d[1].Value = Data.Month.AddDays(2);
                 Ui.Get<Button>(f, "btnOK").PerformClick();
-            }, Ui.Ok, EditAmount("12.345"), EditAmount("100"));
+            }, Ui.Ok, EditAmount("12.345"), EditAmount("100"), Ui.Ok);
         }
 
         private static Action<Form> PickAccount(string name)
@@ -165,11 +170,14 @@ namespace Selvetix.Finance.Tests
                 Ui.Call(frm, "del");
 
                 Ui.Call(frm, "tsBtnPrint_Click", null, EventArgs.Empty);
+                Ui.Get<FolderBrowserDialog>(frm, "fbdOut").SelectedPath = "/sys";
+                Ui.Call(frm, "excelToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.StartsWith("导出失败", Ui.Get<Label>(frm, "lblMsg").Text);
                 Ui.Get<FolderBrowserDialog>(frm, "fbdOut").SelectedPath = outDir;
                 Ui.Call(frm, "excelToolStripMenuItem_Click", null, EventArgs.Empty);
                 main.Dispose();
             }, PickAccount("钱包"), EditAmount("abc"), Ui.Ok, EditAmount("30"), EditAmount("600"),
-               Ui.Cancel, Ui.Ok, Ui.Ok, Ui.Ok);
+               Ui.Cancel, Ui.Ok, Ui.Ok, Ui.Ok, Ui.Ok);
             Assert.Equal("请填写正确的金额！", ui.Messages[0]);
             Assert.StartsWith("此记录有一条相关转账记录，将同时删除", ui.Messages[1]);
             Assert.Equal("未能提取财务记录，请查对是否已删除!", ui.Messages.Last());

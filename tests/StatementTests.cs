@@ -95,6 +95,7 @@ namespace Selvetix.Finance.Tests
                 main.Dispose();
             }, RecordTests.EditAmount("110"), Ui.Ok);
             Assert.Contains("餐饮(合计)", Page("月收支对比表"));
+            Assert.Contains("<td>" + Data.Month.Year + "-" + Data.Month.Month + "</td><td>小计</td>", Page("月收支对比表"));
         }
 
         [Fact]
@@ -163,6 +164,9 @@ namespace Selvetix.Finance.Tests
                 RecordTests.SelectRow(list, "早餐");
                 Ui.Call(frm, "del");
                 Assert.Equal("支出(合计)|0.00|0.00|100.00|100.00", Row(grid, "支出(合计)"));
+                Data.Rec(Data.Month, 203, 2, "1", null, 30m, 0, null, "奖金退回");
+                Ui.Get<CheckBox>(frm, "chkIncDebt").Checked = true;
+                Assert.Equal("工资(合计)|8,000.00|||8,000.00", Row(grid, "工资(合计)"));
                 Ui.Call(frm, "tsBtnPrint_Click", null, EventArgs.Empty);
                 main.Dispose();
             }, Ui.Ok);

@@ -64,6 +64,8 @@ namespace Selvetix.Finance.Tests
             Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !this.seen.Contains(x));
             if (f == null) return;
             this.seen.Add(f);
+            // A dialog shown again (Mono reuses a FolderBrowserDialog's form) is answered again.
+            f.VisibleChanged += (s, e) => { if (!f.Visible) this.seen.Remove(f); };
             string text = MessageText(f);
             if (text != null) this.Messages.Add(text);
             if (this.handlers.Count == 0)
@@ -80,6 +82,18 @@ namespace Selvetix.Finance.Tests
         {
             FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             return fi == null ? null : (string)fi.GetValue(f);
+        }
+
+        /// <summary>
+        /// Lets a message label's two-second timer fire with the UI thread blocked: the label must
+        /// keep its text until the message loop runs, and be hidden once it has.
+        /// </summary>
+        public static void MessageHides(Label msg, string text)
+        {
+            Thread.Sleep(2500);
+            Assert.Equal(text, msg.Text);
+            Application.DoEvents();
+            Assert.False(msg.Visible);
         }
 
         public static readonly Action<Form> Ok = f => f.DialogResult = DialogResult.OK;

@@ -364,10 +364,10 @@ namespace Selvetix.Finance.WinUI.Stat
                 System.IO.File.WriteAllText(fbdOut.SelectedPath + f, getHtml(), System.Text.Encoding.UTF8);
                 disMsg("导出成功");
             }
-            catch (System.IO.IOException e)
+            catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException)
             {
-                // Only IOException is caught and shown as a message; other exceptions are not
-                // handled here.
+                // IOException and UnauthorizedAccessException are shown as a message; other
+                // exceptions are not handled here.
                 disMsg("导出失败：" + e.Message);
             }
         }
@@ -418,6 +418,7 @@ namespace Selvetix.Finance.WinUI.Stat
             System.Timers.Timer timer = new System.Timers.Timer(2000);
             // With AutoReset off, the timer fires only once.
             timer.AutoReset = false;
+            timer.SynchronizingObject = this;
             timer.Elapsed += new System.Timers.ElapsedEventHandler(OnMsgTimedEvent);
             lblMsg.Text = msg;
             lblMsg.Visible = true;
@@ -760,7 +761,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 System.IO.File.WriteAllText(fbdOut.SelectedPath + f, getStatHtml(), System.Text.Encoding.UTF8);
                 disMsg("导出成功");
             }
-            catch (System.IO.IOException e)
+            catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException)
             {
                 disMsg("导出失败：" + e.Message);
             }
@@ -786,6 +787,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 disMsg("修改财务记录成功");
                 editCallBack();
             }
+            f.Dispose();
         }
         /// <summary>
         /// Only the top report is refreshed. bindStat collapses the lower panel, so the tree and

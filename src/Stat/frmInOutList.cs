@@ -201,11 +201,12 @@ namespace Selvetix.Finance.WinUI.Stat {
             if (fbdOut.ShowDialog() != DialogResult.OK) { return; }
 
             string file = "\\收支明细表" + DateTime.Now.ToString("yyyyMMdd-HHmms") + "." + name;
-            // Only IOException is caught and reported in the message label.
+            // IOException and UnauthorizedAccessException are caught and reported in the message
+            // label.
             try {
                 File.WriteAllText(fbdOut.SelectedPath + file, getHtml(), Encoding.UTF8);
                 disMsg("导出成功");
-            } catch (IOException ex) {
+            } catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException) {
                 disMsg("导出失败："+ ex.Message);
             }
         }
@@ -264,6 +265,7 @@ namespace Selvetix.Finance.WinUI.Stat {
                 disMsg("修改收支记录成功");
                 editCallBack(recId);
             }
+            frm.Dispose();
         }
         /// <summary>
         /// 修改完成后调用 刷新数据
@@ -403,6 +405,7 @@ namespace Selvetix.Finance.WinUI.Stat {
             Comm.setStatus(msg);
             System.Timers.Timer timer = new System.Timers.Timer(2000);
             timer.AutoReset = false;
+            timer.SynchronizingObject = this;
             timer.Elapsed += new ElapsedEventHandler(OnMsgTimedEvent);
             lblMsg.Text = msg;
             lblMsg.Visible = true;

@@ -629,6 +629,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 disMsg("修改财务记录成功");
                 editCallBack();
             }
+            frm.Dispose();
         }
         /// <summary>
         /// 交易记录修改的回调方法
@@ -742,8 +743,8 @@ namespace Selvetix.Finance.WinUI.Stat
         }
         /// <summary>
         /// The Excel, Word and web exports all write the same HTML, and only the extension differs.
-        /// The file name carries the date and time, and IOException failures are reported in the
-        /// message bar instead of being raised.
+        /// The file name carries the date and time, and IOException and UnauthorizedAccessException
+        /// failures are reported in the message bar instead of being raised.
         /// </summary>
         private void outFile(string name)
         {
@@ -757,7 +758,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 File.WriteAllText(fbdOut.SelectedPath + filename, getHtml(), Encoding.UTF8);
                 disMsg("导出成功");
             }
-            catch (IOException e)
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
             {
                 disMsg("导出失败：" + e.Message);
             }
@@ -780,7 +781,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 " " + selectDate[1].ToShortDateString() + "</td><td align='right' colspan='8'>" + lblStatDate.Text + "</td></tr>");
             html.Append("</table><table style='font-size:12px;border-collapse:collapse' width='90%' border='1' cellspacing='0' cellpadding='1' bordercolor='#000000'>");
             html.Append("<tr align='right'  style='height:22px;background:#E4E4E4'><td align='left'>收支项目</td>");
-            html.Append("<td>1月</td><td>2月</td><td>3月</td><td>4月</td><td>5月</td><td>6月</td>");
+            html.Append("<td>" + string.Join("</td><td>", arrDateStr) + "</td>");
             html.Append("<td>小计</td><td>平均</td></tr>");
             string type;
             foreach (DataGridViewRow dgvr in dgvUser.Rows)
@@ -886,6 +887,7 @@ namespace Selvetix.Finance.WinUI.Stat
             Framework.Comm.setStatus(msg);
             System.Timers.Timer t = new System.Timers.Timer(2000);
             t.AutoReset = false;
+            t.SynchronizingObject = this;
             t.Elapsed += new System.Timers.ElapsedEventHandler(this.OnMsgTimedEvent);
             lblMsg.Text = msg;
             lblMsg.Visible = true;

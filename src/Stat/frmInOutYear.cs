@@ -568,6 +568,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 // because bindStat sets Panel2Collapsed.
                 this.editCallBack();
             }
+            f.Dispose();
         }
         private void editCallBack()
         {
@@ -683,7 +684,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 File.WriteAllText(fbdOut.SelectedPath + file, this.getHtml(), Encoding.UTF8);
                 disMsg("导出成功");
             }
-            catch (IOException exp)
+            catch (Exception exp) when (exp is IOException || exp is UnauthorizedAccessException)
             {
                 disMsg("导出失败：" + exp.Message);
             }
@@ -797,6 +798,7 @@ namespace Selvetix.Finance.WinUI.Stat
             // A one-shot 2-second timer, since AutoReset is false, hides the message label once.
             System.Timers.Timer t = new System.Timers.Timer(2000);//实例化Timer类，设置间隔时间为2000毫秒
             t.AutoReset = false;
+            t.SynchronizingObject = this;
             t.Elapsed += new System.Timers.ElapsedEventHandler(OnMsgTimedEvent); //到达时间的时候执行事件；
 
             lblMsg.Text = msg;

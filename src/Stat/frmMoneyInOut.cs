@@ -218,10 +218,10 @@ namespace Selvetix.Finance.WinUI.Stat
                             getHtml(), System.Text.Encoding.UTF8);
                 disMsg("导出成功");
             }
-            catch (IOException iex)
+            catch (Exception iex) when (iex is IOException || iex is UnauthorizedAccessException)
             {
-                // Only IOException is caught here; any other exception from the write goes up to
-                // the caller.
+                // Only IOException and UnauthorizedAccessException are caught here; any other
+                // exception from the write goes up to the caller.
                 disMsg("导出失败：" + iex.Message);
             }
         }
@@ -290,6 +290,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 disMsg("修改收支记录成功");
                 editCallBack(recId);
             }
+            recEdit.Dispose();
         }
 
         /// <summary>
@@ -399,6 +400,7 @@ namespace Selvetix.Finance.WinUI.Stat
             Comm.setStatus(msg);
             System.Timers.Timer tm = new System.Timers.Timer(2000);
             tm.AutoReset = false;
+            tm.SynchronizingObject = this;
             tm.Elapsed += new ElapsedEventHandler(OnMsgTimedEvent);
             lblMsg.Text = msg;
             lblMsg.Visible = true;
@@ -406,7 +408,7 @@ namespace Selvetix.Finance.WinUI.Stat
         }
 
         /// <summary>
-        /// The timer has no SynchronizingObject, so this handler runs on a thread-pool thread, and
+        /// The form is the timer's SynchronizingObject, so this handler runs on the UI thread, and
         /// the empty catch swallows anything thrown while the label is changed.
         /// </summary>
         private void OnMsgTimedEvent(object source, ElapsedEventArgs e)

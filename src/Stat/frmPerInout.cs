@@ -367,8 +367,8 @@ namespace Selvetix.Finance.WinUI.Stat
         }
 
         /// <summary>
-        /// Adds a second-level row under node. Persons with no stat row for this category keep a
-        /// null cell.
+        /// Adds a second-level row under node. Persons with no stat row for this category, or no
+        /// amount on this side, keep a null cell.
         /// </summary>
         private void addCateTowLeave(DataView v, string cateId, string cateName, bool isIn, TreeGridNode node)
         {
@@ -383,7 +383,7 @@ namespace Selvetix.Finance.WinUI.Stat
             {
                 // Only v[0] is read, so at most one stat row per child category and person is
                 // expected.
-                v.RowFilter = "cateId='" + cateId + "' and occuPerId='" + perArr[k] + "'";
+                v.RowFilter = "cateId='" + cateId + "' and occuPerId='" + perArr[k] + "' and " + dgvcolname + " is not null";
                 if (v.Count > 0)
                 {
                     object d = v[0][dgvcolname];
@@ -654,6 +654,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 // A successful edit reruns the whole report, which also hides the detail panel.
                 editCallBack();
             }
+            frm.Dispose();
         }
 
         /// <summary>
@@ -786,9 +787,10 @@ namespace Selvetix.Finance.WinUI.Stat
                 File.WriteAllText(fbdOut.SelectedPath + path, getHtml(), Encoding.UTF8);
                 disMsg("导出成功");
             }
-            catch (IOException err)
+            catch (Exception err) when (err is IOException || err is UnauthorizedAccessException)
             {
-                // Only IOException is reported here; other exceptions propagate.
+                // Only IOException and UnauthorizedAccessException are reported here; other
+                // exceptions propagate.
                 disMsg("导出失败：" + err.Message);
             }
         }
@@ -930,6 +932,7 @@ namespace Selvetix.Finance.WinUI.Stat
             // yellow message label.
             System.Timers.Timer timer = new System.Timers.Timer(2000);
             timer.AutoReset = false;
+            timer.SynchronizingObject = this;
             timer.Elapsed += new System.Timers.ElapsedEventHandler(OnMsgTimedEvent);
             lblMsg.Text = msg;
             lblMsg.Visible = true;
@@ -940,7 +943,7 @@ namespace Selvetix.Finance.WinUI.Stat
         {
             try
             {
-                // With no SynchronizingObject set, Elapsed runs on a thread-pool thread, and the
+                // The form is the SynchronizingObject, so Elapsed runs on the UI thread, and the
                 // empty catch swallows any exception raised while updating the label.
                 lblMsg.Text = "";
                 lblMsg.Visible = false;

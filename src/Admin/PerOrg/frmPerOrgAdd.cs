@@ -297,9 +297,11 @@ namespace Selvetix.Finance.WinUI.Admin.PerOrg
         {
             PerOrgInfo info = PerOrgSys.getByID(this.editID);
             // When the record is not found, an error is shown and the dialog closes with the
-            // fields left empty.
+            // fields left empty. The constructor's call leaves that to frmPerOrgAdd_Load, since
+            // Close before the handle exists would dispose the form before it is shown.
             if (info == null)
             {
+                if (!this.IsHandleCreated) return;
                 Comm.winMsg(this, "未能提取资料", MessageBoxIcon.Error);
                 this.Close();
                 return;

@@ -163,6 +163,7 @@ namespace Selvetix.Finance.WinUI.Admin.User
             // Each call starts its own two-second timer; with AutoReset false it fires once.
             System.Timers.Timer t_msg = new System.Timers.Timer(2000);
             t_msg.AutoReset = false;
+            t_msg.SynchronizingObject = this;
             t_msg.Elapsed += new System.Timers.ElapsedEventHandler(this.OnMsgTimedEvent);
             this.lblMsg.Text = msg;
             this.lblMsg.Visible = true;
@@ -170,8 +171,8 @@ namespace Selvetix.Finance.WinUI.Admin.User
         }
 
         /// <summary>
-        /// With no SynchronizingObject set, System.Timers.Timer raises Elapsed on a thread-pool
-        /// thread; any exception while hiding the label is ignored.
+        /// The form is the timer's SynchronizingObject, so Elapsed runs on the UI thread; any
+        /// exception while hiding the label is ignored.
         /// </summary>
         private void OnMsgTimedEvent(object source, ElapsedEventArgs e)
         {
