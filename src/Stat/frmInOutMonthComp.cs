@@ -306,10 +306,10 @@ namespace Selvetix.Finance.WinUI.Stat
         /// <summary>
         /// 绑定收入支出，返回合计数据
         /// </summary>
-        /// <param name="v1"></param>
+        /// <param name="v"></param>
         /// <param name="isIn"></param>
         /// <returns></returns>
-        private object[] bindSum(DataView v1, bool isIn)
+        private object[] bindSum(DataView v, bool isIn)
         {
             // The array layout matches the dgvUser columns: 0 name, 1 to 6 months, 7 subtotal, 8
             // average, 9 the hidden id that is read back as colCateId.
@@ -325,9 +325,9 @@ namespace Selvetix.Finance.WinUI.Stat
             {
                 // Every month gets a value, zero when no rows match, so the chart always has six
                 // points per series and addBalance never receives null from here.
-                v1.RowFilter = "stDate='" + arrDateStr[i - 1] + "' and " + symbol + " is not null";
+                v.RowFilter = "stDate='" + arrDateStr[i - 1] + "' and " + symbol + " is not null";
                 decimal curSum = 0;
-                foreach (DataRowView drv in v1)
+                foreach (DataRowView drv in v)
                 {
                     curSum += (decimal)drv[symbol];
                 }
@@ -349,12 +349,12 @@ namespace Selvetix.Finance.WinUI.Stat
         /// <summary>
         /// 绑定收支一级类别,返回此节点
         /// </summary>
-        /// <param name="v1"></param>
+        /// <param name="v"></param>
         /// <param name="cateId"></param>
         /// <param name="cateName"></param>
         /// <param name="isIn"></param>
         /// <returns></returns>
-        private AdvancedDataGridView.TreeGridNode bindCateLeaveOne(DataView v1, string cateId, string cateName, bool isIn)
+        private AdvancedDataGridView.TreeGridNode bindCateLeaveOne(DataView v, string cateId, string cateName, bool isIn)
         {
             // Sums the statistics rows whose cateId1 equals this level-1 id, whatever their own
             // cateId.
@@ -362,10 +362,10 @@ namespace Selvetix.Finance.WinUI.Stat
 
 
 
-            v1.RowFilter = "cateId1='" + cateId + "' and " + symbol + " is not null";
+            v.RowFilter = "cateId1='" + cateId + "' and " + symbol + " is not null";
             // With no rows for this category anywhere in the window, no row is added and null is
             // returned.
-            if (v1.Count < 1)//如果没有记录返回null
+            if (v.Count < 1)//如果没有记录返回null
             {
                 return null;
             }
@@ -375,15 +375,15 @@ namespace Selvetix.Finance.WinUI.Stat
             decimal allSum = 0;
             for (int i = 1; i < 7; i++)
             {
-                v1.RowFilter = "cateId1='" + cateId + "' and stDate='" + arrDateStr[i - 1] + "' and " + symbol + " is not null";
+                v.RowFilter = "cateId1='" + cateId + "' and stDate='" + arrDateStr[i - 1] + "' and " + symbol + " is not null";
                 // Months without rows are left null, so the cell is blank and the click handler
                 // ignores it.
-                if (v1.Count < 1)
+                if (v.Count < 1)
                 {
                     continue;
                 }
                 decimal curSum = 0;
-                foreach (DataRowView drv in v1)
+                foreach (DataRowView drv in v)
                 {
                     curSum += (decimal)drv[symbol];
                 }
@@ -403,20 +403,20 @@ namespace Selvetix.Finance.WinUI.Stat
         /// <summary>
         /// 绑定收支二级类别
         /// </summary>
-        /// <param name="v1"></param>
+        /// <param name="v"></param>
         /// <param name="cateId"></param>
         /// <param name="cateName"></param>
         /// <param name="isIn"></param>
         /// <param name="node"></param>
-        private void bindCateLeaveTwo(DataView v1, string cateId, string cateName, bool isIn, AdvancedDataGridView.TreeGridNode node)
+        private void bindCateLeaveTwo(DataView v, string cateId, string cateName, bool isIn, AdvancedDataGridView.TreeGridNode node)
         {
             // Adds one child row under node for a sub-category, using the rows whose own cateId
             // equals it.
             string symbol = isIn ? "inSum" : "outSum";
 
 
-            v1.RowFilter = "cateId='" + cateId + "' and " + symbol + " is not null";
-            if (v1.Count < 1)//如果没有记录返回
+            v.RowFilter = "cateId='" + cateId + "' and " + symbol + " is not null";
+            if (v.Count < 1)//如果没有记录返回
             {
                 return;
             }
@@ -426,13 +426,13 @@ namespace Selvetix.Finance.WinUI.Stat
             decimal allSum = 0;
             for (int i = 1; i < 7; i++)
             {
-                v1.RowFilter = "cateId='" + cateId + "' and stDate='" + arrDateStr[i - 1] + "' and " + symbol + " is not null";
-                if (v1.Count < 1)
+                v.RowFilter = "cateId='" + cateId + "' and stDate='" + arrDateStr[i - 1] + "' and " + symbol + " is not null";
+                if (v.Count < 1)
                 {
                     continue;
                 }
                 // Reads the amount from the first matching row for that month.
-                decimal curSum =(decimal) v1[0][symbol];
+                decimal curSum =(decimal) v[0][symbol];
                
                 objArr[i] = curSum;
                 allSum += curSum;
@@ -523,7 +523,7 @@ namespace Selvetix.Finance.WinUI.Stat
         /// </summary>
         private void bindList(string id, int colIndex)
         {
-            DateTime[] dateArr = new DateTime[2];
+            DateTime[] dateArr;
 
             if (colIndex == 7)
             {

@@ -80,14 +80,13 @@ namespace Selvetix.Finance.WinUI.Stat
             decimal cTotalIn = 0;
             decimal cTotalOut = 0;
 
-            bool isOut;
+            bool isIn;
             foreach (DataRowView dRow in dvTemp)
             {
-                // True when recOut is empty, which makes the row an inflow; the row is counted in
-                // cTotalIn.
-                isOut = string.IsNullOrEmpty(dRow["recOut"].ToString());
+                // An empty recOut makes the row an inflow, counted in cTotalIn.
+                isIn = string.IsNullOrEmpty(dRow["recOut"].ToString());
                 //小计
-                if (isOut)
+                if (isIn)
                     cTotalIn += (decimal)dRow["recIn"];
                 else
                     cTotalOut += (decimal)dRow["recOut"];
@@ -95,7 +94,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 // The totals above are summed over every fetched row before this filter, so the
                 // total and balance line does not change when only inflows or only outflows are
                 // shown.
-                if (disType == "all" || (disType == "in" && isOut) || (disType == "out" && !isOut))
+                if (disType == "all" || (disType == "in" && isIn) || (disType == "out" && !isIn))
                 {
                     // The cell order must match the column order, and getHtml reads cells 0 to 6
                     // by position. Every accId must be a key in AccSimple, because a missing key
@@ -356,11 +355,11 @@ namespace Selvetix.Finance.WinUI.Stat
                 return;
             }
 
-            string str = "";
+            string aboutRecMsg = "";
             if (dvRec.Count > 1)
-                str = "此记录有一条相关转账记录，将同时删除\r\n";
+                aboutRecMsg = "此记录有一条相关转账记录，将同时删除\r\n";
 
-            if (Comm.myMsgBox(this, str + "警告！删除不可恢复，系统将自动调整相应账户余额！\r\n\r\n确定删除此财务记录？", "删除财务记录提示", Comm.emMsgIcon.警告, false) == DialogResult.Cancel)
+            if (Comm.myMsgBox(this, aboutRecMsg + "警告！删除不可恢复，系统将自动调整相应账户余额！\r\n\r\n确定删除此财务记录？", "删除财务记录提示", Comm.emMsgIcon.警告, false) == DialogResult.Cancel)
             {
                 dvRec.Dispose();
                 return;
