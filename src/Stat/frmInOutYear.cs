@@ -190,21 +190,21 @@ namespace Selvetix.Finance.WinUI.Stat
                 if (inObj[i] == null && outObj[i] == null) continue;
                 else
                 {
-                    decimal _row = 0;
+                    decimal balance = 0;
                     if (inObj[i] == null)
-                    { _row -= (decimal)outObj[i]; }
+                    { balance -= (decimal)outObj[i]; }
                     else if (outObj[i] == null)
                     {
-                        _row = (decimal)inObj[i];
+                        balance = (decimal)inObj[i];
                     }
                     else
                     {
                         // Example: income 5000 and expense 3200 in a month give 1800. Income 0 and
                         // expense 450 give -450.
-                        _row = (decimal)inObj[i] - (decimal)outObj[i];
+                        balance = (decimal)inObj[i] - (decimal)outObj[i];
                     }
-                    objRow[i] = _row;
-                    total += _row;
+                    objRow[i] = balance;
+                    total += balance;
                 }
             }
             objRow[13] = total;
@@ -481,20 +481,20 @@ namespace Selvetix.Finance.WinUI.Stat
             if (!this.sct.Panel2Collapsed) return;
             this.sct.Panel2Collapsed = false;
         }
-        private void bindList(string id, int monthName)
+        private void bindList(string id, int month)
         {
             // For a month column, t is the first day of that month and the month code is passed.
             // For column 13, t is January 1 and the year code is passed. getDateStart_End returns
             // the start and end dates used in the query.
-            DateTime t = DateTime.Parse(this.yearName.ToString() + "-" + (monthName < 13 ? monthName.ToString() : "1") + "-1");
-            DateTime[] _date = Comm.getDateStart_End(monthName < 13 ? "nM" : "nY", t);
+            DateTime t = DateTime.Parse(this.yearName + "-" + (month < 13 ? month.ToString() : "1") + "-1");
+            DateTime[] _date = Comm.getDateStart_End(month < 13 ? "nM" : "nY", t);
             DataView v;
             if (id == "in" || id == "out")
             {
                 // The total rows fetch all income or all expense records for the member in the
                 // range. Category rows instead pass a flag that is true when the category's
                 // parentID is "0".
-                v = TallySys.getRecByPerDate(this.selectPerId, _date[0], _date[1], (id == "in" ? true : false), this._recType, chkDebt.Checked);
+                v = TallySys.getRecByPerDate(this.selectPerId, _date[0], _date[1], id == "in", this._recType, chkDebt.Checked);
             }
             else
             {
@@ -523,7 +523,7 @@ namespace Selvetix.Finance.WinUI.Stat
             dgvM.ResumeLayout();
             dgvM.CurrentCell = null;
             // Records what the panel is showing, in the form id|month, for example "in|13".
-            dgvM.Tag = id + "|" + monthName.ToString();
+            dgvM.Tag = id + "|" + month.ToString();
             Framework.Comm.closeProBar();
         }
 
@@ -708,9 +708,9 @@ namespace Selvetix.Finance.WinUI.Stat
             {
                 // Slot 15 holds the row id. The values "in", "out" and "balance" mark total rows,
                 // which get the shaded background.
-                string level = dgvr.Cells[15].Value.ToString();
+                string rowId = dgvr.Cells[15].Value.ToString();
 
-                sb.Append("<tr align='right' " + (level == "in" || level == "out" || level == "balance" ? " style='background:#FFF8DC'" : "") + ">");
+                sb.Append("<tr align='right' " + (rowId == "in" || rowId == "out" || rowId == "balance" ? " style='background:#FFF8DC'" : "") + ">");
                 // Each space becomes two non-breaking spaces, so the leading spaces that indent
                 // category names survive in HTML.
                 sb.Append("<td align='left'>" + dgvr.Cells[0].Value.ToString().Replace(" ", "&nbsp;&nbsp;"));
