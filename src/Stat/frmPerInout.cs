@@ -254,7 +254,7 @@ namespace Selvetix.Finance.WinUI.Stat
             arr[perArr.Length + 2] = isIn ? "in" : "out";//用于行合计
             arr[0] = (isIn ? "收入" : "支出") + "(合计)";
 
-            decimal m = 0;
+            decimal total = 0;
             for (int i = 0; i < perArr.Length; i++)
             {
                 // Only rows with a non-null amount pass, so decimal.Parse never sees an empty
@@ -266,7 +266,7 @@ namespace Selvetix.Finance.WinUI.Stat
                     perSum += decimal.Parse(rv[isIn ? "inSum" : "outSum"].ToString());
                 }
                 arr[i + 1] = perSum;
-                m += perSum;
+                total += perSum;
                 //添加到图表
                 if (isIn)
                 {
@@ -283,7 +283,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 }
             }
             // The subtotal sums every person, the unassigned column included.
-            arr[perArr.Length + 1] = m;
+            arr[perArr.Length + 1] = total;
 
             //添加到表格
             TreeGridNode nodeOne = dgvUser.Nodes.Add(arr);
@@ -459,9 +459,9 @@ namespace Selvetix.Finance.WinUI.Stat
                 // link colour from changing after a click.
                 if ((decimal)arr[i] < 0)
                 {
-                    DataGridViewLinkCell col = (DataGridViewLinkCell)dgvUser.Rows[node.Index].Cells[i];
-                    col.TrackVisitedState = false;
-                    col.LinkColor = Color.Red;
+                    DataGridViewLinkCell cell = (DataGridViewLinkCell)dgvUser.Rows[node.Index].Cells[i];
+                    cell.TrackVisitedState = false;
+                    cell.LinkColor = Color.Red;
                 }
             }
         }
@@ -510,8 +510,7 @@ namespace Selvetix.Finance.WinUI.Stat
                 return;
             // Both charts share this handler, and sender tells which one was clicked.
             Chart c = (Chart)sender;
-            HitTestResult result = new HitTestResult();
-            result = c.HitTest(e.X, e.Y);
+            HitTestResult result = c.HitTest(e.X, e.Y);
             // Check if a data point or legend item was hit.
             if (result.ChartElementType == ChartElementType.DataPoint ||
                 result.ChartElementType == ChartElementType.LegendItem ||
@@ -644,9 +643,9 @@ namespace Selvetix.Finance.WinUI.Stat
             {
                 return;
             }
-            DataGridViewRow drv = dgvM.SelectedRows[0];
+            DataGridViewRow dgvr = dgvM.SelectedRows[0];
             // The hidden colRecId cell carries the record id.
-            frmRecEdit frm = new frmRecEdit(drv.Cells["colRecId"].Value.ToString());
+            frmRecEdit frm = new frmRecEdit(dgvr.Cells["colRecId"].Value.ToString());
             frm.ShowDialog();
             if (frm.DialogResult == DialogResult.OK)
             {
@@ -704,23 +703,23 @@ namespace Selvetix.Finance.WinUI.Stat
             {
                 return;
             }
-            DataGridViewRow drv = dgvM.SelectedRows[0];
+            DataGridViewRow dgvr = dgvM.SelectedRows[0];
             // The lookup can return more than one row; a second row is a linked transfer record
             // that is removed along with this one.
-            DataView v = TallySys.getRecAboutByID(drv.Cells["colRecId"].Value.ToString());
+            DataView v = TallySys.getRecAboutByID(dgvr.Cells["colRecId"].Value.ToString());
             if (v.Count < 1)
             {
                 Comm.winMsg(this, "未能提取财务记录，请查对是否已删除!", MessageBoxIcon.Error);
                 v.Dispose();
                 return;
             }
-            string m = "";
+            string aboutRecMsg = "";
             if (v.Count > 1)
             {
-                m = "此记录有一条相关转账记录，将同时删除\r\n";
+                aboutRecMsg = "此记录有一条相关转账记录，将同时删除\r\n";
             }
             // Only Cancel aborts; any other result goes on to delete.
-            DialogResult result = Comm.myMsgBox(this, m + "警告！删除不可恢复，系统将自动调整相应账户余额！\r\n\r\n确定删除此财务记录？", "删除财务记录提示", Comm.emMsgIcon.警告);
+            DialogResult result = Comm.myMsgBox(this, aboutRecMsg + "警告！删除不可恢复，系统将自动调整相应账户余额！\r\n\r\n确定删除此财务记录？", "删除财务记录提示", Comm.emMsgIcon.警告);
             if (result == DialogResult.Cancel)
             {
                 v.Dispose();
@@ -729,11 +728,10 @@ namespace Selvetix.Finance.WinUI.Stat
             string msg;
             // The whole view is passed so linked records go together, and msg carries the reason
             // on failure.
-            bool tr = TallySys.delRecord(v, out msg);
-            if (tr)
+            if (TallySys.delRecord(v, out msg))
             {
                 // The log text is read from the detail row before the report is rebuilt.
-                LogSys.logAdd("删除财务记录:" + "：" + drv.Cells["colDate"].Value.ToString() + drv.Cells["colCateM"].Value.ToString() + " " + drv.Cells["colRemark"].Value.ToString(), Config.UserName);
+                LogSys.logAdd("删除财务记录:：" + dgvr.Cells["colDate"].Value.ToString() + dgvr.Cells["colCateM"].Value.ToString() + " " + dgvr.Cells["colRemark"].Value.ToString(), Config.UserName);
                 disMsg("删除财务记录成功。");
                 editCallBack();
 
