@@ -449,7 +449,7 @@ namespace Selvetix.Finance.WinUI.Stat
             // Only the three amount columns react: 2 is inflow, 3 is outflow, 4 is balance. Header
             // clicks, with RowIndex -1, are ignored.
             if (e.ColumnIndex < 2 || e.ColumnIndex > 4 || e.RowIndex < 0) return;
-            string accId = dgvUser.Rows[e.RowIndex].Cells["colAcc"].Value.ToString(); ;
+            string accId = dgvUser.Rows[e.RowIndex].Cells["colAcc"].Value.ToString();
             // Group header rows carry "acc" instead of an account id.
             if (accId == "acc") return;
             // Empty amount cells open nothing.
@@ -729,13 +729,13 @@ namespace Selvetix.Finance.WinUI.Stat
             s.Append("</table><table style='font-size:12px;border-collapse:collapse' width='80%' border='1' cellspacing='0' cellpadding='1' bordercolor='#000000'>");
             s.Append("<tr align='right'  style='height:22px;background:#E4E4E4'><td align='left'>项目</td>");
             s.Append("<td style='width:150px'>金额</td><td style='width:100px'>百分比</td></tr>");
-            string flag;
+            string cateId;
             foreach (DataGridViewRow r in tgvMx.Rows)
             {
-                flag = r.Cells[3].Value.ToString();
+                cateId = r.Cells[3].Value.ToString();
                 // Rows whose hidden colCateId is in, out or all are the summary rows. They get the
                 // same Cornsilk background they have on screen.
-                s.Append("<tr" + (flag == "in" || flag == "out" || flag == "all" ? " style='background:#FFF8DC'" : "") + ">");
+                s.Append("<tr" + (cateId == "in" || cateId == "out" || cateId == "all" ? " style='background:#FFF8DC'" : "") + ">");
                 // Each space becomes two non-breaking spaces so the indentation of child rows
                 // survives in HTML.
                 s.Append("<td>" + r.Cells[0].Value.ToString().Replace(" ", "&nbsp;&nbsp;"));

@@ -363,22 +363,22 @@ namespace Selvetix.Finance.WinUI.Admin.PerOrg
         /// </summary>
         private bool isHaveName(string name)
         {
-            bool flag;
+            bool exists;
             if (this.doType == "add")
             {
-                flag = PerOrgSys.isHavePerOrgByName(name);
+                exists = PerOrgSys.isHavePerOrgByName(name);
             }
             else
             {
-                flag = PerOrgSys.isHavePerOrgByName(this.editID, name);
+                exists = PerOrgSys.isHavePerOrgByName(this.editID, name);
             }
-            if (flag)
+            if (exists)
             {
                 Comm.winMsg(this, "已有此名称人员/单位，请改用其它名称！", MessageBoxIcon.Exclamation);
                 this.txtName.Focus();
                 this.btnAdd.Enabled = false;
             }
-            return flag;
+            return exists;
         }
 
         private void btnAdd_Click(object sender, System.EventArgs e)
